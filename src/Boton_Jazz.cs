@@ -1,0 +1,14 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Boton_Jazz : MonoBehaviour {
+	
+	public void OnMouseDown (){
+		
+		GetComponent<AudioSource>().Play ();
+		// Reset before loading so the level starts from zero.
+		Maincode.scoreNivel1Jazz = 0; 
+		Note.velocidad = -5;
+		Application.LoadLevel("QueSuena3");
+	}			
+}
