@@ -37,7 +37,7 @@ public class Maincode : MonoBehaviour {
 		if (scoreNivel2Jazz < 0)
 			scoreNivel2Jazz = 0;
 		
-		if (scoreNivel2Jazz < 0)
-			scoreNivel2Jazz = 0;
+		if (scoreNivel1Jazz < 0)
+			scoreNivel1Jazz = 0;
 	}
 }
