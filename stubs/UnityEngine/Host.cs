@@ -101,7 +101,7 @@ namespace UnityEngine {
 				if (component.started)
 					Send(component, "Update");
 			foreach (Coroutine coroutine in coroutines.ToArray())
-				if (coroutine.owner.gameObject.live && coroutine.Ready)
+				if (coroutine.Ready)
 					coroutine.Step();
 			foreach (Component component in Components())
 				Send(component, "OnGUI");
