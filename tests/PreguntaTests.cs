@@ -21,6 +21,8 @@ public class PreguntaTests : Escena {
 			Segundos(0.2f);
 			Assert.Equal("Inicio", Nivel);
 			Assert.Equal(Salvo(i, 0, 500), Puntajes);
+			// The menu's totals are rebuilt from the level scores, the cleared one included.
+			Assert.Equal((Puntajes[0] + Puntajes[1], Puntajes[2] + Puntajes[3]), (Maincode.score, Maincode.score2));
 		}
 	}
 
