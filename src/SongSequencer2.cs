@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using UnityObject = UnityEngine.Object;
 
 /// <summary>
 /// Spawns a fixed chart of notes in five chained coroutine sections: SongStart, Song2, Song3,
@@ -32,7 +31,7 @@ public class SongSequencer2 : MonoBehaviour
 	public SongSequencer2()
 	{
 		// A value serialized on the component replaces this default when Unity loads it.
-		seconds = (float) 1;
+		seconds = 1;
 	}
 
 	/// <summary>
@@ -50,17 +49,17 @@ public class SongSequencer2 : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator SongStart()
 	{
-		yield return new WaitForSeconds((float) 5);
+		yield return new WaitForSeconds(5);
 		// Every spawn reads transform.position at that moment. Moving the spawner during the song
 		// shifts every later note with it. All notes spawn 3.846249 above the spawner with no
 		// rotation.
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.7f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.4f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.7f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		// This trailing wait adds to the 0.5 at the start of Song2. That leaves 1.2 s between the
 		// yellow note and the next section's first note.
 		yield return new WaitForSeconds(0.7f);
@@ -76,27 +75,27 @@ public class SongSequencer2 : MonoBehaviour
 	public virtual IEnumerator Song2()
 	{
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		// The two 0.3 waits here tighten the green and yellow alternation before it returns to
 		// 0.5.
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
 		// Spawns with no yield between them happen in the same frame, so they arrive as a chord.
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		// The 0.5 here plus the 0.5 at the start of Song3 leaves 1.0 s between sections.
 		yield return new WaitForSeconds(0.5f);
 		StartCoroutine(Song3());
@@ -109,27 +108,27 @@ public class SongSequencer2 : MonoBehaviour
 	public virtual IEnumerator Song3()
 	{
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
 		StartCoroutine(Song4());
 	}
@@ -141,47 +140,47 @@ public class SongSequencer2 : MonoBehaviour
 	public virtual IEnumerator Song4()
 	{
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
 		// A run of notes in one lane relies on the prefab moving away from the spawn point.
 		// Otherwise a 0.3 s spacing would stack copies on the same spot.
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.7f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.6f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		// The 0.6 here plus SongEnd's opening 0.5 leaves 1.1 s between sections.
 		yield return new WaitForSeconds(0.6f);
 		StartCoroutine(SongEnd());
@@ -194,53 +193,53 @@ public class SongSequencer2 : MonoBehaviour
 	public virtual IEnumerator SongEnd()
 	{
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.2f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.3f);
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
 		// These three spawns have no yield between them, so they form a three-note chord in one
 		// frame.
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Blueobject, transform.position + new Vector3(-0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 		yield return new WaitForSeconds(0.5f);
 		// The final chord has no trailing wait. The coroutine ends in the same frame these notes
 		// spawn.
-		UnityObject.Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
-		UnityObject.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, (float) 0), Quaternion.Euler((float) 0, (float) 0, (float) 0));
+		Instantiate(Greenobject, transform.position + new Vector3(0.6f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
+		Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0), Quaternion.Euler(0, 0, 0));
 	}
 }
