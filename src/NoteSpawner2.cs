@@ -147,9 +147,9 @@ public class NoteSpawner2 : MonoBehaviour
         yield return new WaitForSeconds(0.7f);
 
         // Song4 runs up to its first 0.5 s wait inside this call, before the next line sets -9.
-        // That step only assigns a local and spawns nothing, so every Song4 note is created after
-        // the speed is already -9. If Song4 ever spawned or set a speed before its first yield,
-        // the order of these two lines would matter.
+        // That step spawns nothing, so every Song4 note is created after the speed is already -9.
+        // If Song4 ever spawned or set a speed before its first yield, the order of these two lines
+        // would matter.
         StartCoroutine(Song4());
         Note.velocidad = -9;
     }
@@ -160,7 +160,6 @@ public class NoteSpawner2 : MonoBehaviour
     /// </summary>
     public virtual IEnumerator Song4()
     {
-        float num = -9.5f;
         yield return new WaitForSeconds(0.5f);
         UnityEngine.Object.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0f), Quaternion.Euler(0f, 0f, 0f));
         UnityEngine.Object.Instantiate(Yellowobject, transform.position + new Vector3(1.8f, 3.846249f, 0f), Quaternion.Euler(0f, 0f, 0f));
@@ -210,9 +209,8 @@ public class NoteSpawner2 : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         UnityEngine.Object.Instantiate(Redobject, transform.position + new Vector3(-1.8f, 3.846249f, 0f), Quaternion.Euler(0f, 0f, 0f));
         yield return new WaitForSeconds(0.6f);
-        // The cast to int truncates toward zero, so -9.5f becomes -9, the same value Song3 already
-        // set. The field takes an int, so a fraction here never reaches it.
-        Note.velocidad = (int)num;
+        // The same speed Song3 already set.
+        Note.velocidad = -9;
 
         StartCoroutine(SongEnd());
     }

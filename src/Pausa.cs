@@ -8,8 +8,6 @@ public class Pausa : MonoBehaviour {
 	
 	public void OnMouseDown (){
 		
-		bool pausedState = true;
-		
 		if (Input.GetMouseButton(0)) {
 			
 			// Acts only on an object named "Pausa"; each left click toggles between frozen and
@@ -24,7 +22,7 @@ public class Pausa : MonoBehaviour {
 			}
 			
 			else if (gameObject.name == "Pausa" && 
-			         paused == pausedState){
+			         paused == true){
 	
 				paused = false;		
 				Time.timeScale = 1;

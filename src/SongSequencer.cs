@@ -119,8 +119,6 @@ public class SongSequencer : MonoBehaviour {
 	}
 	public IEnumerator Song4 ()
 	{
-		// Read only when the speed is set at the end of this section.
-		var x= -9.5f;
 		yield return new WaitForSeconds (0.5f);
 		Instantiate(Redobject,this.transform.position + new Vector3(-1.8f,3.846249f,0),Quaternion.Euler(0,0,0));
 		Instantiate(Yellowobject,this.transform.position + new Vector3(1.8f,3.846249f,0),Quaternion.Euler(0,0,0));
@@ -162,9 +160,8 @@ public class SongSequencer : MonoBehaviour {
 		yield return new WaitForSeconds (0.5f);
 		Instantiate(Redobject,this.transform.position + new Vector3(-1.8f,3.846249f,0),Quaternion.Euler(0,0,0));
 		yield return new WaitForSeconds (0.6f);
-		// The cast truncates toward zero, so -9.5f becomes -9 and the speed stays at -9 here. It
-		// only reaches -10 at the end of SongEnd.
-		Note.velocidad = (int)x;
+		// The speed stays at -9 here. It only reaches -10 at the end of SongEnd.
+		Note.velocidad = -9;
 		StartCoroutine(SongEnd());
 	}
 	public IEnumerator SongEnd ()
