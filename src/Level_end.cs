@@ -29,8 +29,6 @@ public class Level_end : MonoBehaviour {
 		}		
 		else{
 			
-			Maincode.scoreNivel1 = Maincode.scoreNivel1;
-			
 			if (Maincode.scoreNivel1 <= 0)
 				Maincode.scoreNivel1 = 0;
 			

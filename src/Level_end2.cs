@@ -28,8 +28,6 @@ public class Level_end2 : MonoBehaviour {
 		}		
 		else{
 			
-			Maincode.scoreNivel2 = Maincode.scoreNivel2;
-			
 			if (Maincode.scoreNivel2 <= 0)
 				Maincode.scoreNivel2 = 0;
 			

@@ -35,8 +35,6 @@ public class level_end3 : MonoBehaviour
         else{
             
             
-            Maincode.scoreNivel1Jazz = Maincode.scoreNivel1Jazz;
-            
             if (Maincode.scoreNivel1Jazz == 0)
                 Maincode.scoreNivel1Jazz = 0;
             

@@ -30,8 +30,6 @@ public class level_end4 : MonoBehaviour
         else{
             
             
-            Maincode.scoreNivel2Jazz = Maincode.scoreNivel2Jazz;
-            
             if (Maincode.scoreNivel2Jazz == 0)
                 Maincode.scoreNivel2Jazz = 0;
             
